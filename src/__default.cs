@@ -48,5 +48,6 @@ public class __default
     finalState = transitioned;
     BigInteger result = BigInteger.Zero;
     result = pi(finalState);
+    System.Console.WriteLine(result);
   }
 } // end of class __default
