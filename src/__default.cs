@@ -13,7 +13,7 @@ public class __default
     // Zero input short-circuits to counter 0 and accumulator 1, since 0! is 1 and the loop would
     // not run.
     if ((n).Sign == 0) {
-      finalState = new StateSpace(new StateSpace_StateSpace(BigInteger.Zero, new BigInteger(1)));
+      finalState = new StateSpace(new StateSpace_StateSpace(BigInteger.Zero, BigInteger.One));
       return ;
     }
     BigInteger product = BigInteger.Zero;
