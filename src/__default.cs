@@ -43,9 +43,7 @@ public class __default
     initial = rho(new BigInteger(5));
     StateSpace finalState;
     finalState = new StateSpace();
-    StateSpace transitioned;
-    __default.FactorialTransitions(initial, out transitioned);
-    finalState = transitioned;
+    __default.FactorialTransitions(initial, out finalState);
     BigInteger result = BigInteger.Zero;
     result = pi(finalState);
     System.Console.WriteLine(result);
